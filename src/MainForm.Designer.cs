@@ -220,7 +220,7 @@ namespace CloudManager
             // 
             this.textBoxLocalFolder.Location = new System.Drawing.Point(130, 130);
             this.textBoxLocalFolder.Name = "textBoxLocalFolder";
-            this.textBoxLocalFolder.Size = new System.Drawing.Size(240, 20);
+            this.textBoxLocalFolder.Size = new System.Drawing.Size(195, 20);
             // 
             // labelUrl48x48
             // 
@@ -304,7 +304,7 @@ namespace CloudManager
             // 
             this.buttonBrowse.Image = global::CloudManager.Properties.Resources.openknop;
             this.buttonBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.buttonBrowse.Location = new System.Drawing.Point(380, 130);
+            this.buttonBrowse.Location = new System.Drawing.Point(335, 125);
             this.buttonBrowse.Name = "buttonBrowse";
             this.buttonBrowse.Size = new System.Drawing.Size(95, 30);
             this.buttonBrowse.Text = "Browse";
