@@ -117,10 +117,11 @@ namespace CloudManager
         public static IEnumerable<CloudService> GetServices()
         {
             RegistryEditor re = new RegistryEditor();
-            var key = re.GetKey(BaseKey, false);
-            // Every subkey is loaded as a service, including ones this tool did not create and
-            // whose values may be absent.
-            string[] subKeys = key.GetSubKeyNames();
+            string[] subKeys;
+            using (var key = re.GetKey(BaseKey, false))
+                // Every subkey is loaded as a service, including ones this tool did not create and
+                // whose values may be absent; a fresh profile has no BaseKey and lists none.
+                subKeys = key == null ? new string[0] : key.GetSubKeyNames();
             List<CloudService> csList = new List<CloudService>();
             foreach (var subKey in subKeys)
             {

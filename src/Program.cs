@@ -11,9 +11,6 @@ namespace CloudManager
         [STAThread]
         static void Main()
         {
-            // Listing the services opens BaseKey, which a fresh profile does not have yet.
-            new RegistryEditor().getRootKey(true).CreateSubKey(CloudService.BaseKey);
-
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());

@@ -49,13 +49,15 @@ namespace CloudManager
         {
             string value = String.Empty;
 
-            RegistryKey subkey = GetKey(path, true);
-            if (subkey == null)
-                return value;
+            using (RegistryKey subkey = GetKey(path, true))
+            {
+                if (subkey == null)
+                    return value;
 
-            // A missing value yields the empty-string default, so callers get "" rather than null
-            // both here and when the key is absent.
-            return subkey.GetValue(valueName, value).ToString();
+                // A missing value yields the empty-string default, so callers get "" rather than null
+                // both here and when the key is absent.
+                return subkey.GetValue(valueName, value).ToString();
+            }
         }
 
         /// <summary>
@@ -74,12 +76,11 @@ namespace CloudManager
             }
             else{
 
-                RegistryKey subkey = getRootKey(true);
-
+                using (RegistryKey rootKey = getRootKey(true))
                 // CreateSubKey opens the key if it already exists, otherwise creates the whole
                 // path, so SetValue always has a target.
-                subkey = subkey.CreateSubKey(key); //ensure member subkey exists.
-                subkey.SetValue(value, data);
+                using (RegistryKey subkey = rootKey.CreateSubKey(key)) //ensure member subkey exists.
+                    subkey.SetValue(value, data);
             }
         }
 
@@ -94,12 +95,13 @@ namespace CloudManager
         /// <param name="subKey">The key to remove.</param>
         public void RemoveKey(string key, string subKey)
         {
-            var subkey = GetKey(key, true);
-
-            // Passing false makes a missing subkey a no-op instead of an exception; a missing
-            // parent key is also skipped.
-            if (subkey != null)
-                subkey.DeleteSubKeyTree(subKey, false);
+            using (var subkey = GetKey(key, true))
+            {
+                // Passing false makes a missing subkey a no-op instead of an exception; a missing
+                // parent key is also skipped.
+                if (subkey != null)
+                    subkey.DeleteSubKeyTree(subKey, false);
+            }
         }
 
 
@@ -113,12 +115,13 @@ namespace CloudManager
         /// <param name="value">The name of the key to remove.</param>
         public void RemoveSetting(string path, string value, bool clearDefault)
         {
-            var subkey = GetKey(path, true);
-
-            // Passing false makes a missing value a no-op; a missing key is skipped by the null
-            // check.
-            if (subkey != null)
-                subkey.DeleteValue(value, false);
+            using (var subkey = GetKey(path, true))
+            {
+                // Passing false makes a missing value a no-op; a missing key is skipped by the null
+                // check.
+                if (subkey != null)
+                    subkey.DeleteValue(value, false);
+            }
         }
     }
 }

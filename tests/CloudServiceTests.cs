@@ -23,8 +23,6 @@ namespace CloudManager.Tests
         public CloudServiceTests()
         {
             officeExisted = re.GetKey(@"Software\Microsoft\Office") != null;
-            // What Program.Main does before the window lists the services.
-            re.getRootKey(true).CreateSubKey(CloudService.BaseKey);
         }
 
         public void Dispose()
@@ -53,6 +51,8 @@ namespace CloudManager.Tests
         public void SavedServiceIsListedWithItsValuesReadBack()
         {
             var cs = Filled(new CloudService());
+            // On a fresh profile BaseKey is missing until the first save.
+            Assert.DoesNotContain(CloudService.GetServices(), s => s.Guid == cs.Guid);
             cs.Save();
 
             var listed = CloudService.GetServices().Single(s => s.Guid == cs.Guid);

@@ -40,8 +40,9 @@ namespace CloudManager.ThirdPartyProviders
         internal static bool IsRegistered()
         {
             RegistryEditor re = new RegistryEditor();
-            var key = re.GetKey(BaseKey, false);
-            string[] subKeys = key.GetSubKeyNames();
+            string[] subKeys;
+            using (var key = re.GetKey(BaseKey, false))
+                subKeys = key == null ? new string[0] : key.GetSubKeyNames();
             // Only checks whether the key exists, not whether its values are complete.
             return subKeys.Contains(guid);
         }

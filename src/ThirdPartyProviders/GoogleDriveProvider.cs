@@ -50,8 +50,9 @@ namespace CloudManager.ThirdPartyProviders
         internal static bool IsRegistered()
         {
             RegistryEditor editor = new RegistryEditor();
-            var currentUser = editor.GetKey(BaseKey);
-            var subKeyNames = currentUser.GetSubKeyNames();
+            string[] subKeyNames;
+            using (var currentUser = editor.GetKey(BaseKey))
+                subKeyNames = currentUser == null ? new string[0] : currentUser.GetSubKeyNames();
             // Registered means BaseKey has a subkey named by this provider's guid.
             return subKeyNames.Contains(guid);
         }
@@ -64,6 +65,7 @@ namespace CloudManager.ThirdPartyProviders
             // Reads a temporary copy so the client's own database file is never opened directly.
             File.Copy(path, tempFile, true);
             var text = File.ReadAllText(tempFile, Encoding.ASCII);
+            File.Delete(tempFile);
             // Skips the 25-character marker plus the next four characters to land on the start of
             // the sync folder path.
             var pathString = text.Substring(text.IndexOf("local_sync_root_pathvalue") + 29);
