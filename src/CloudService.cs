@@ -47,7 +47,7 @@ namespace CloudManager
 
         public void Save()
         {
-            string key = @"Software\Microsoft\Office\Common\Cloud Storage\" + Guid;
+            string key = BaseKey + "\\" + Guid;
             string thumbnailKey = key + "\\Thumbnails";
 
             RegistryEditor re = new RegistryEditor();
@@ -88,7 +88,7 @@ namespace CloudManager
             // well-formed GUID.
             CloudService cs = new CloudService(guid);
 
-            string key = @"Software\Microsoft\Office\Common\Cloud Storage\" + cs.Guid;
+            string key = BaseKey + "\\" + cs.Guid;
             string thumbnailKey = key + "\\Thumbnails";
 
             RegistryEditor re = new RegistryEditor();
