@@ -65,7 +65,7 @@ namespace CloudManager
                 throw new Exception("Not all required fields completed");
 
             // The property names differ from the registry value names, so these names must stay in
-            // step with those read back in FromRegistery.
+            // step with those read back in FromRegistry.
             save("DisplayName", DisplayName);
             save("Description", Description);
             save("LearnMoreURL", InformationUrl);
@@ -79,7 +79,7 @@ namespace CloudManager
             saveThumb("Url16x16", Url16x16);
         }
 
-        public static CloudService FromRegistery(string guid)
+        public static CloudService FromRegistry(string guid)
         {
             if (string.IsNullOrWhiteSpace(guid))
                 throw new ArgumentException("Parameter not supplied", "guid");
@@ -125,7 +125,7 @@ namespace CloudManager
             List<CloudService> csList = new List<CloudService>();
             foreach (var subKey in subKeys)
             {
-                CloudService cs = CloudService.FromRegistery(subKey);
+                CloudService cs = CloudService.FromRegistry(subKey);
                 csList.Add(cs);
             }
             return csList;

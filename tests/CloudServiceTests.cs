@@ -70,7 +70,7 @@ namespace CloudManager.Tests
             cs.Description = " ";
             cs.Save();
 
-            var read = CloudService.FromRegistery(cs.Guid);
+            var read = CloudService.FromRegistry(cs.Guid);
             Assert.Equal("Renamed", read.DisplayName);
             Assert.Null(re.GetKey(Key(cs)).GetValue("Description"));
         }

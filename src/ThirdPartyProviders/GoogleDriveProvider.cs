@@ -33,7 +33,7 @@ namespace CloudManager.ThirdPartyProviders
 
             // Throws if the client's settings database is missing, because the copy step needs the
             // file; check IsInstalled before constructing.
-            LocalFolder = GetGoolgeDrive().FullName;
+            LocalFolder = GetGoogleDriveFolder().FullName;
         }
 
         internal static bool IsInstalled()
@@ -57,7 +57,7 @@ namespace CloudManager.ThirdPartyProviders
             return subKeyNames.Contains(guid);
         }
 
-        private DirectoryInfo GetGoolgeDrive()
+        private DirectoryInfo GetGoogleDriveFolder()
         {
             const string jsonPathIncludingFileName = "Google\\Drive\\sync_config.db";
             var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), jsonPathIncludingFileName);
