@@ -95,12 +95,12 @@ namespace CloudManager
         /// <param name="subKey">The key to remove.</param>
         public void RemoveKey(string key, string subKey)
         {
-            using (var subkey = GetKey(key, true))
+            using (var parentKey = GetKey(key, true))
             {
                 // Passing false makes a missing subkey a no-op instead of an exception; a missing
                 // parent key is also skipped.
-                if (subkey != null)
-                    subkey.DeleteSubKeyTree(subKey, false);
+                if (parentKey != null)
+                    parentKey.DeleteSubKeyTree(subKey, false);
             }
         }
 

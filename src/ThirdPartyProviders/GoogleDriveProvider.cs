@@ -39,28 +39,28 @@ namespace CloudManager.ThirdPartyProviders
         internal static bool IsInstalled()
         {
             // %userprofile%\AppData\Local\Google\Drive\sync_config.db
-            var pathToFolderWithDatabase = Path.Combine(
+            var pathToDatabase = Path.Combine(
                 Environment.GetFolderPath(
                 Environment.SpecialFolder.LocalApplicationData), "Google\\Drive\\sync_config.db");
             // Installed means only that the client's settings database exists under the local
             // application data folder.
-            return File.Exists(pathToFolderWithDatabase);
+            return File.Exists(pathToDatabase);
         }
 
         internal static bool IsRegistered()
         {
             RegistryEditor editor = new RegistryEditor();
             string[] subKeyNames;
-            using (var currentUser = editor.GetKey(BaseKey))
-                subKeyNames = currentUser == null ? new string[0] : currentUser.GetSubKeyNames();
+            using (var key = editor.GetKey(BaseKey))
+                subKeyNames = key == null ? new string[0] : key.GetSubKeyNames();
             // Registered means BaseKey has a subkey named by this provider's guid.
             return subKeyNames.Contains(guid);
         }
 
         private DirectoryInfo GetGoogleDriveFolder()
         {
-            const string jsonPathIncludingFileName = "Google\\Drive\\sync_config.db";
-            var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), jsonPathIncludingFileName);
+            const string databasePathIncludingFileName = "Google\\Drive\\sync_config.db";
+            var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), databasePathIncludingFileName);
             var tempFile = Path.GetTempFileName();
             // Reads a temporary copy so the client's own database file is never opened directly.
             File.Copy(path, tempFile, true);
