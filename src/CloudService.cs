@@ -125,8 +125,7 @@ namespace CloudManager
             List<CloudService> csList = new List<CloudService>();
             foreach (var subKey in subKeys)
             {
-                CloudService cs = CloudService.FromRegistry(subKey);
-                csList.Add(cs);
+                csList.Add(FromRegistry(subKey));
             }
             return csList;
         }
