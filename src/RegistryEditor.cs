@@ -43,7 +43,7 @@ namespace CloudManager
         /// Specifies the path to the registry key relative to 
         /// the base key containing the values to return.
         /// </param>
-        /// <param name="valueName">The name of the key.</param>
+        /// <param name="valueName">The name of the value.</param>
         /// <returns></returns>
         public string GetSetting(string path, string valueName)
         {
@@ -64,15 +64,15 @@ namespace CloudManager
         /// Save a setting to the registry
         /// </summary>
         /// <param name="key">The path to the registry key.</param>
-        /// <param name="value">The name of the key</param>
+        /// <param name="valueName">The name of the value.</param>
         /// <param name="data">The text to assign the key</param>
-        internal void SaveKey(string key, string value, string data)
+        internal void SaveKey(string key, string valueName, string data)
         {
             // Blank or whitespace data is never stored; it removes any existing value instead.
             if (String.IsNullOrWhiteSpace(data)){
 
-                if (!String.IsNullOrWhiteSpace(GetSetting(key, value)))
-                    RemoveSetting(key, value, false);
+                if (!String.IsNullOrWhiteSpace(GetSetting(key, valueName)))
+                    RemoveSetting(key, valueName, false);
             }
             else{
 
@@ -80,7 +80,7 @@ namespace CloudManager
                 // CreateSubKey opens the key if it already exists, otherwise creates the whole
                 // path, so SetValue always has a target.
                 using (RegistryKey subkey = rootKey.CreateSubKey(key)) //ensure member subkey exists.
-                    subkey.SetValue(value, data);
+                    subkey.SetValue(valueName, data);
             }
         }
 
@@ -112,15 +112,15 @@ namespace CloudManager
         /// Specifies the path to the registry key relative to 
         /// the base key containing the values to return.
         /// </param>
-        /// <param name="value">The name of the key to remove.</param>
-        public void RemoveSetting(string path, string value, bool clearDefault)
+        /// <param name="valueName">The name of the value to remove.</param>
+        public void RemoveSetting(string path, string valueName, bool clearDefault)
         {
             using (var subkey = GetKey(path, true))
             {
                 // Passing false makes a missing value a no-op; a missing key is skipped by the null
                 // check.
                 if (subkey != null)
-                    subkey.DeleteValue(value, false);
+                    subkey.DeleteValue(valueName, false);
             }
         }
     }
